@@ -77,6 +77,7 @@ namespace inimaker
             // TextChanged, which sets "*" again.
             this.ToolStripStatusLabel1.Text = "";
             this.ToolStripStatusLabel3.Text = "";
+            this.Text = "無題 - iniEditer";
         }
         
         private void ToolStripButton2_Click(object sender, global::System.EventArgs e)
@@ -94,12 +95,10 @@ namespace inimaker
                 if ((this.SaveFileDialog1.ShowDialog() == DialogResult.OK))
                 {
                     MyProject.Computer.FileSystem.WriteAllText(this.SaveFileDialog1.FileName, this.TextBox1.Text, false, global::System.Text.Encoding.Default);
+                    this.ToolStripStatusLabel1.Text = "";
+                    this.ToolStripStatusLabel3.Text = this.SaveFileDialog1.FileName;
+                    this.Text = (global::System.IO.Path.GetFileName(this.ToolStripStatusLabel3.Text) + " - iniEditer");
                 }
-                this.ToolStripStatusLabel1.Text = "";
-                // If the dialog was cancelled, FileName stays empty, so the path and title become
-                // empty as well while the "*" flag is still cleared.
-                this.ToolStripStatusLabel3.Text = this.SaveFileDialog1.FileName;
-                this.Text = (global::System.IO.Path.GetFileName(this.ToolStripStatusLabel3.Text) + " - iniEditer");
                 ProjectData.ClearProjectError();
             }
         }
@@ -186,13 +185,17 @@ namespace inimaker
             // the dropped files; later dropped files are listed but not opened.
             this.ComboBox1.SelectedIndex = checked(this.ComboBox1.SelectedIndex + 1);
             var statusStrip = this.ToolStripStatusLabel1;
-            if (((statusStrip.Text == "*") 
-                        && (MessageBox.Show("内容が変更されています\r\n変更を保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) 
-                        == DialogResult.Yes)))
+            var answer = ((statusStrip.Text == "*") 
+                        ? MessageBox.Show("内容が変更されています\r\n変更を保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) 
+                        : DialogResult.No);
+            if ((answer == DialogResult.Cancel))
             {
-                // The dialog offers Cancel, but only Yes runs this branch. No and Cancel both
-                // continue to load the dropped file.
-                MyProject.Computer.FileSystem.WriteAllText(this.ToolStripStatusLabel3.Text, this.TextBox1.Text, false, global::System.Text.Encoding.Default);
+                return;
+            }
+            if ((answer == DialogResult.Yes))
+            {
+                // Saves as the Save button does, which asks for a name when there is no path yet.
+                this.ToolStripButton2_Click(sender, e);
                 this.TextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(this.ComboBox1.SelectedItem), global::System.Text.Encoding.Default);
                 statusStrip.Text = "";
             }
@@ -201,9 +204,7 @@ namespace inimaker
             // Cleared last for the same reason: each Text assignment above re-marks the document
             // as changed.
             statusStrip.Text = "";
-            // Unlike the other handlers, the title here is the bare file name without the " -
-            // iniEditer" suffix.
-            this.Text = global::System.IO.Path.GetFileName(this.ToolStripStatusLabel3.Text.ToString());
+            this.Text = (global::System.IO.Path.GetFileName(this.ToolStripStatusLabel3.Text.ToString()) + " - iniEditer");
         }
         
         private void ListBox1_DragEnter(object sender, DragEventArgs e)
