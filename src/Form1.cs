@@ -69,6 +69,11 @@ namespace inimaker
                     {
                         MyProject.Computer.FileSystem.WriteAllText(this.SaveFileDialog1.FileName, this.TextBox1.Text, false, global::System.Text.Encoding.Default);
                     }
+                    else
+                    {
+                        ProjectData.ClearProjectError();
+                        return;
+                    }
                     ProjectData.ClearProjectError();
                 }
             }
@@ -121,10 +126,15 @@ namespace inimaker
                     {
                         MyProject.Computer.FileSystem.WriteAllText(this.SaveFileDialog1.FileName, this.TextBox1.Text, false, global::System.Text.Encoding.Default);
                     }
+                    else
+                    {
+                        ProjectData.ClearProjectError();
+                        return;
+                    }
                     ProjectData.ClearProjectError();
                 }
             }
-            // The open dialog appears whether or not the save above ran or succeeded.
+            // The open dialog appears unless the save above was cancelled.
             this.OpenFileDialog1.FileName = "";
             if ((this.OpenFileDialog1.ShowDialog() == DialogResult.OK))
             {
@@ -154,6 +164,11 @@ namespace inimaker
                     if ((this.SaveFileDialog1.ShowDialog() == DialogResult.OK))
                     {
                         MyProject.Computer.FileSystem.WriteAllText(this.SaveFileDialog1.FileName, this.TextBox1.Text, false, global::System.Text.Encoding.Default);
+                    }
+                    else
+                    {
+                        ProjectData.ClearProjectError();
+                        return;
                     }
                     ProjectData.ClearProjectError();
                 }
@@ -196,6 +211,10 @@ namespace inimaker
             {
                 // Saves as the Save button does, which asks for a name when there is no path yet.
                 this.ToolStripButton2_Click(sender, e);
+                if ((statusStrip.Text == "*"))
+                {
+                    return;
+                }
                 this.TextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(this.ComboBox1.SelectedItem), global::System.Text.Encoding.Default);
                 statusStrip.Text = "";
             }

@@ -16,7 +16,8 @@ namespace inimaker
         {
             // Saves as the main window's Save button does, falling back to Save As for a new document.
             MyProject.Forms.Form1.ToolStripButton2.PerformClick();
-            this.DialogResult = DialogResult.Yes;
+            // A cancelled Save As leaves the "*" mark, and the main window then stays open.
+            this.DialogResult = ((MyProject.Forms.Form1.ToolStripStatusLabel1.Text == "*") ? DialogResult.Cancel : DialogResult.Yes);
             this.Close();
         }
         

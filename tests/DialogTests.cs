@@ -78,10 +78,13 @@ namespace inimaker.Tests
         }
 
         [Fact]
-        public void Close_Changed_CancelKeepsOpen_DontSaveCloses()
+        public void Close_Changed_CancelOrCancelledSaveKeepsOpen_DontSaveCloses()
         {
             this.form.TextBox1.Text = "edited";
             this.OnNextDialog(dialog => MyProject.Forms.closeform.Cancel_Button.PerformClick());
+            this.form.Close();
+            Assert.False(this.form.IsDisposed);
+            this.OnNextDialog(dialog => { this.Answer(DialogResult.Cancel); MyProject.Forms.closeform.Yes_Button.PerformClick(); });
             this.form.Close();
             Assert.False(this.form.IsDisposed);
             this.OnNextDialog(dialog => MyProject.Forms.closeform.No_Button.PerformClick());

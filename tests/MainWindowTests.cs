@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -156,6 +157,27 @@ namespace inimaker.Tests
             Assert.Equal("edited", File.ReadAllText(saved));
             Assert.Equal("[h]", this.form.TextBox1.Text);
             Assert.Equal("h.ini - iniEditer", this.form.Text);
+        }
+
+        [Fact]
+        public void CancelledSaveAs_StopsNewTemplateDropAndOpen()
+        {
+            this.form.TextBox1.Text = "edited";
+            var drop = new[] { this.WriteFile("i.ini", "[i]") };
+            foreach (var action in new Action[] {
+                () => this.form.ToolStripButton4.PerformClick(),
+                () => this.form.Autorunini作成用ToolStripMenuItem.PerformClick(),
+                () => this.Drag("OnDragDrop", drop) })
+            {
+                this.Answer(DialogResult.Yes, () => this.Answer(DialogResult.Cancel));
+                action();
+                Assert.Equal("edited", this.form.TextBox1.Text);
+                Assert.Equal("*", this.form.ToolStripStatusLabel1.Text);
+            }
+            // Last, as the file chosen here is for an open dialog that must not appear.
+            this.Answer(DialogResult.Yes, () => this.Answer(DialogResult.Cancel, () => this.ChooseFile(this.form.OpenFileDialog1, drop[0])));
+            this.form.ToolStripButton3.PerformClick();
+            Assert.Equal("edited", this.form.TextBox1.Text);
         }
     }
 }
