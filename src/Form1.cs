@@ -16,7 +16,7 @@ namespace inimaker
         {
             // Subscribed before InitializeComponent. The handler only runs at close time, after
             // the controls exist.
-            this.FormClosing += this.Form1_clsing;
+            this.FormClosing += this.Form1_FormClosing;
             this.InitializeComponent();
         }
         
@@ -35,7 +35,7 @@ namespace inimaker
             MyProject.Forms.ikatu.ShowDialog();
         }
         
-        private void Form1_clsing(object sender, FormClosingEventArgs e)
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             // ToolStripStatusLabel1 holds "*" while there are unsaved edits. The && stops the
             // close dialog from showing when nothing changed; only Cancel on it keeps the form

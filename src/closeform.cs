@@ -29,7 +29,7 @@ namespace inimaker
         
         private void Cancel_Button_Click(object sender, global::System.EventArgs e)
         {
-            // Form1_clsing keeps the main window open on this answer.
+            // Form1_FormClosing keeps the main window open on this answer.
             this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
