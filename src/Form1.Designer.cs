@@ -690,9 +690,9 @@ namespace inimaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.Windows.Forms.DragEventHandler dragDrop = this.ListBox1_DragDrop;
-                global::System.Windows.Forms.DragEventHandler dragEnter = this.ListBox1_DragEnter;
-                global::System.EventHandler textChanged = this.TextBox1_TextChanged_1;
+                global::System.Windows.Forms.DragEventHandler dragDrop = this.TextBox1_DragDrop;
+                global::System.Windows.Forms.DragEventHandler dragEnter = this.TextBox1_DragEnter;
+                global::System.EventHandler textChanged = this.TextBox1_TextChanged;
                 if ((this._TextBox1 != null))
                 {
                     this._TextBox1.DragDrop -= dragDrop;

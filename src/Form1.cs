@@ -187,12 +187,12 @@ namespace inimaker
             this.Text = "無題 - iniEditer";
         }
         
-        private void TextBox1_TextChanged_1(object sender, global::System.EventArgs e)
+        private void TextBox1_TextChanged(object sender, global::System.EventArgs e)
         {
             this.ToolStripStatusLabel1.Text = "*";
         }
         
-        private void ListBox1_DragDrop(object sender, DragEventArgs e)
+        private void TextBox1_DragDrop(object sender, DragEventArgs e)
         {
             this.ComboBox1.Items.Clear();
             this.ComboBox1.Items.AddRange(((object[])(e.Data.GetData(DataFormats.FileDrop))));
@@ -226,7 +226,7 @@ namespace inimaker
             this.Text = (global::System.IO.Path.GetFileName(this.ToolStripStatusLabel3.Text.ToString()) + " - iniEditer");
         }
         
-        private void ListBox1_DragEnter(object sender, DragEventArgs e)
+        private void TextBox1_DragEnter(object sender, DragEventArgs e)
         {
             // Only file drops are accepted, so DragDrop can read FileDrop data as a string array.
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
