@@ -199,8 +199,7 @@ namespace inimaker
             // After Clear and AddRange the index is -1, so adding 1 selects index 0, the first of
             // the dropped files; later dropped files are listed but not opened.
             this.ComboBox1.SelectedIndex = checked(this.ComboBox1.SelectedIndex + 1);
-            var statusStrip = this.ToolStripStatusLabel1;
-            var answer = ((statusStrip.Text == "*") 
+            var answer = ((this.ToolStripStatusLabel1.Text == "*") 
                         ? MessageBox.Show("内容が変更されています\r\n変更を保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation) 
                         : DialogResult.No);
             if ((answer == DialogResult.Cancel))
@@ -211,19 +210,19 @@ namespace inimaker
             {
                 // Saves as the Save button does, which asks for a name when there is no path yet.
                 this.ToolStripButton2_Click(sender, e);
-                if ((statusStrip.Text == "*"))
+                if ((this.ToolStripStatusLabel1.Text == "*"))
                 {
                     return;
                 }
                 this.TextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(this.ComboBox1.SelectedItem), global::System.Text.Encoding.Default);
-                statusStrip.Text = "";
+                this.ToolStripStatusLabel1.Text = "";
             }
             this.ToolStripStatusLabel3.Text = Conversions.ToString(this.ComboBox1.SelectedItem);
             this.TextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(Conversions.ToString(this.ComboBox1.SelectedItem), global::System.Text.Encoding.Default);
             // Cleared last for the same reason: each Text assignment above re-marks the document
             // as changed.
-            statusStrip.Text = "";
-            this.Text = (global::System.IO.Path.GetFileName(this.ToolStripStatusLabel3.Text.ToString()) + " - iniEditer");
+            this.ToolStripStatusLabel1.Text = "";
+            this.Text = (global::System.IO.Path.GetFileName(this.ToolStripStatusLabel3.Text) + " - iniEditer");
         }
         
         private void TextBox1_DragEnter(object sender, DragEventArgs e)
