@@ -190,7 +190,7 @@ namespace inimaker
             // ToolStripSplitButton1
             // 
             this.ToolStripSplitButton1.DisplayStyle = global::System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.ToolStripSplitButton1.Image = global::inimaker.My.Resources.Resources.__;
+            this.ToolStripSplitButton1.Image = global::inimaker.My.Resources.Resources.section;
             this.ToolStripSplitButton1.ImageTransparentColor = global::System.Drawing.Color.Magenta;
             this.ToolStripSplitButton1.Name = "ToolStripSplitButton1";
             this.ToolStripSplitButton1.Size = new global::System.Drawing.Size(23, 20);

@@ -54,11 +54,11 @@ namespace inimaker.My.Resources
             }
         }
         
-        internal static global::System.Drawing.Bitmap __
+        internal static global::System.Drawing.Bitmap section
         {
             get
             {
-                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("__")));
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("section")));
             }
         }
         
